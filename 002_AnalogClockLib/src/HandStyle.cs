@@ -1,0 +1,8 @@
+namespace AnalogClockLib
+{
+    public enum HandStyle
+    {
+        Regular,
+        Pointed
+    }
+}
