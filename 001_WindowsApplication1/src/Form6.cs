@@ -322,10 +322,10 @@ namespace WindowsApplication1
             this.explorerBar1.Text = "explorerBar1";
             this.analogClock1.BackColor = Color.Transparent;
             this.analogClock1.BackgroundImage = WindowsApplication1.Properties.Resources.Untitled_1;
-            this.analogClock1.BorderStyle = AnalogClockLib.BorderStyle.Round;
+            this.analogClock1.BorderStyle = AnalogClockLib.BorderStyle.Rounded;
             this.analogClock1.CenterPointColor = Color.DarkOrange;
             this.analogClock1.FrameColor = Color.Maroon;
-            this.analogClock1.HandStyle = HandStyle.Fancy;
+            this.analogClock1.HandStyle = HandStyle.Pointed;
             this.analogClock1.HourHandColor = Color.LawnGreen;
             this.analogClock1.Location = new Point(7, 0x1d);
             this.analogClock1.MinuteHandColor = Color.MediumAquamarine;

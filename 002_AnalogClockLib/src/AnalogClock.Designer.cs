@@ -1130,7 +1130,7 @@ namespace AnalogClockLib
 			{
 				//at the full minute or when we are to redraw the clock
 				//completely ( updatdAll = true ) update all the hands.
-				Region updateRegion = new Region();
+				Region updateRegion = new Region(RectangleF.Empty);
 				_hourHandAngle = 360 * 0.017453292519943295 - 0.5235987901687622 * _dateTime.Hour - 0.10471975803375244 * (double)_dateTime.Minute / 12.0 + System.Math.PI / 2.0;
 				SetHourHandPath(_hourHandPath, _hourHandupdateRegion);
 				_minuteHandAngle = 360 * 0.017453292519943295 - 0.10471975803375244 * _dateTime.Minute + System.Math.PI / 2.0;
@@ -1371,7 +1371,7 @@ namespace AnalogClockLib
 						{
 							//To draw single minute-marker where an hour-marker
 							//will not be drawn OR in the place of a number.
-							if (i % (int)_numberStyle == 0 | i % 5 != 0)
+							if (i % NumberStep == 0 | i % 5 != 0)
 							{
 								angle = 360 * 0.017453292519943295 - (double)(UNIT * i) + System.Math.PI / 2.0;
 								endPoint = GetPoint(_center, angle, _radius * _markerRadiusRatio);
@@ -1422,7 +1422,7 @@ namespace AnalogClockLib
 					for (int i = 5; i <= 60; i += 5)
 					{
 						//To avoid clashing with the numbers.
-						if (i % (int)_numberStyle != 0)
+						if (i % NumberStep != 0)
 						{
 							angle = 360 * 0.017453292519943295 - (double)(UNIT * i) + System.Math.PI / 2.0;
 							endPoint = GetPoint(_center, angle, _radius * _markerRadiusRatio);
@@ -1453,16 +1453,18 @@ namespace AnalogClockLib
 			PointF point;
 			SizeF numberPaintRegion;
 			int number;
+			string text;
 			NambersPaintEvent?.Invoke(this, ePaintEvent);
 			if (_numberVisible)
 			{
-				for (int i1 = (int)_numberStyle, loopTo1 = 60; i1 <= loopTo1; i1 += (int)_numberStyle)
+				for (int i1 = NumberStep, loopTo1 = 60; i1 <= loopTo1; i1 += NumberStep)
 				{
 					number = (int)System.Math.Round(i1 / 5.0);
-					numberPaintRegion = e.Graphics.MeasureString(number.ToString(), Font, new PointF(0f, 0f), StringFormat.GenericDefault);
+					text = _numberStyle == NumberStyle.RomanNumerals ? RomanNumerals[number - 1] : number.ToString();
+					numberPaintRegion = e.Graphics.MeasureString(text, Font, new PointF(0f, 0f), StringFormat.GenericDefault);
 					angle = 360 * 0.017453292519943295 - UNIT * i1 + System.Math.PI / 2.0;
 					point = GetPoint(new PointF(_center.X + _numberOffset.X, _center.Y + _numberOffset.Y), angle, _radius * _numberRadiusRatio);
-					e.Graphics.DrawString(number.ToString(), Font, ePaintEvent.Brush, point.X - numberPaintRegion.Width / 2f, point.Y - numberPaintRegion.Height / 2f);
+					e.Graphics.DrawString(text, Font, ePaintEvent.Brush, point.X - numberPaintRegion.Width / 2f, point.Y - numberPaintRegion.Height / 2f);
 				}
 			}
 			ePaintEvent.Dispose();

@@ -18,6 +18,7 @@ namespace AnalogClockLib
         Cross = 15,
         Triangle = 20,
         Vertical = 30,
-        TopOnly = 60
+        TopOnly = 60,
+        RomanNumerals = 1
     }
 }
