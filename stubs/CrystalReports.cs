@@ -1,5 +1,5 @@
 // Stand-in for Crystal Reports, a report renderer that is not served here: a report keeps the DataSet
-// it is given, and the viewer shows each table of its report's data source in a read-only grid.
+// it is given, and the viewer shows each filled table of its report's data source in a read-only grid.
 using System.Data;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
@@ -45,8 +45,12 @@ namespace CrystalDecisions.Windows.Forms
                     return;
                 TabControl tabs = new TabControl();
                 tabs.Dock = DockStyle.Fill;
+                tabs.Alignment = TabAlignment.Bottom;
                 foreach (DataTable table in data.Tables)
                 {
+                    // A table that was never filled has no columns and is not shown.
+                    if (table.Columns.Count == 0)
+                        continue;
                     DataGridView grid = new DataGridView();
                     grid.Dock = DockStyle.Fill;
                     grid.ReadOnly = true;

@@ -403,6 +403,7 @@ namespace DevComponents.DotNetBar
         public Balloon()
         {
             FormBorderStyle = FormBorderStyle.None;
+            BackColor = SystemColors.Info;
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.Manual;
         }

@@ -11,4 +11,14 @@ namespace WindowsApplication1
     public class CrystalReport2 : ReportClass
     {
     }
+
+    /// <summary>All the teachers (DataSet1), for Form7.</summary>
+    public class CrystalReport3 : ReportClass
+    {
+    }
+
+    /// <summary>All the sections and their sessions (DataSet1), for Form8.</summary>
+    public class CrystalReport4 : ReportClass
+    {
+    }
 }

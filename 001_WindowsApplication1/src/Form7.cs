@@ -1,8 +1,47 @@
 namespace WindowsApplication1
 {
+    using System;
+    using System.Data.OleDb;
     using System.Windows.Forms;
+    using CrystalDecisions.Windows.Forms;
 
+    /// <summary>
+    /// The teachers report: every teacher in techer.
+    /// </summary>
     public class Form7 : Form
     {
+        private CrystalReportViewer crystalReportViewer1;
+        private OleDbConnection con = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + @"\azeng.mdb");
+        private DataSet1 ds = new DataSet1();
+
+        public Form7()
+        {
+            this.InitializeComponent();
+        }
+
+        private void Form7_Load(object sender, EventArgs e)
+        {
+            new OleDbDataAdapter("select * from techer", this.con).Fill(this.ds.techer);
+            CrystalReport3 report = new CrystalReport3();
+            report.SetDataSource(this.ds);
+            this.crystalReportViewer1.ReportSource = report;
+        }
+
+        private void InitializeComponent()
+        {
+            this.crystalReportViewer1 = new CrystalReportViewer();
+            base.SuspendLayout();
+            this.crystalReportViewer1.ActiveViewIndex = 0;
+            this.crystalReportViewer1.BorderStyle = BorderStyle.FixedSingle;
+            this.crystalReportViewer1.Dock = DockStyle.Fill;
+            this.crystalReportViewer1.Name = "crystalReportViewer1";
+            this.crystalReportViewer1.TabIndex = 0;
+            base.ClientSize = new System.Drawing.Size(600, 400);
+            base.Controls.Add(this.crystalReportViewer1);
+            base.Name = "Form7";
+            this.Text = "گزارش اساتید";
+            base.Load += new EventHandler(this.Form7_Load);
+            base.ResumeLayout(false);
+        }
     }
 }

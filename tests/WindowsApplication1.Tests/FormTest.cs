@@ -1,8 +1,10 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using CrystalDecisions.Windows.Forms;
 using Mono.Data.Sqlite;
 using NUnit.Framework;
 
@@ -52,6 +54,13 @@ namespace WindowsApplication1.Tests
             Click(sideBar, panel);
             Click(sideBar, item);
             return Main.MdiChildren.OfType<T>().Last();
+        }
+
+        // The table that the form's report viewer shows under that name.
+        protected static DataTable Shown(Form form, string table)
+        {
+            TabControl tabs = Field<CrystalReportViewer>(form, "crystalReportViewer1").Controls.OfType<TabControl>().Single();
+            return (DataTable)tabs.TabPages.Cast<TabPage>().Single(p => p.Text == table).Controls.OfType<DataGridView>().Single().DataSource;
         }
 
         protected static object Scalar(string sql, params object[] values)
