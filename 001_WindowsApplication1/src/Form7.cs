@@ -3,6 +3,7 @@ namespace WindowsApplication1
     using System;
     using System.Data.OleDb;
     using System.Windows.Forms;
+    using CrystalDecisions.CrystalReports.Engine;
     using CrystalDecisions.Windows.Forms;
 
     /// <summary>
@@ -11,18 +12,23 @@ namespace WindowsApplication1
     public class Form7 : Form
     {
         private CrystalReportViewer crystalReportViewer1;
-        private OleDbConnection con = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + @"\azeng.mdb");
-        private DataSet1 ds = new DataSet1();
+        protected OleDbConnection con = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + @"\azeng.mdb");
+        protected DataSet1 ds = new DataSet1();
 
         public Form7()
         {
             this.InitializeComponent();
         }
 
-        private void Form7_Load(object sender, EventArgs e)
+        protected virtual void Form7_Load(object sender, EventArgs e)
         {
             new OleDbDataAdapter("select * from techer", this.con).Fill(this.ds.techer);
-            CrystalReport3 report = new CrystalReport3();
+            this.ShowReport(new CrystalReport3());
+        }
+
+        /// <summary>Gives the report the filled tables and shows it.</summary>
+        protected void ShowReport(ReportClass report)
+        {
             report.SetDataSource(this.ds);
             this.crystalReportViewer1.ReportSource = report;
         }

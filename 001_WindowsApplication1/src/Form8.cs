@@ -2,48 +2,24 @@ namespace WindowsApplication1
 {
     using System;
     using System.Data.OleDb;
-    using System.Windows.Forms;
-    using CrystalDecisions.Windows.Forms;
 
     /// <summary>
     /// The sections and session status report: every section in Sesiontbl and every session in
-    /// Sesionvisit.
+    /// Sesionvisit, in Form7's viewer.
     /// </summary>
-    public class Form8 : Form
+    public class Form8 : Form7
     {
-        private CrystalReportViewer crystalReportViewer1;
-        private OleDbConnection con = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + @"\azeng.mdb");
-        private DataSet1 ds = new DataSet1();
-
         public Form8()
         {
-            this.InitializeComponent();
+            base.Name = "Form8";
+            this.Text = "گزارش سکشن و وضعیت جلسات";
         }
 
-        private void Form8_Load(object sender, EventArgs e)
+        protected override void Form7_Load(object sender, EventArgs e)
         {
             new OleDbDataAdapter("select * from sesiontbl", this.con).Fill(this.ds.Sesiontbl);
             new OleDbDataAdapter("select * from sesionvisit", this.con).Fill(this.ds.Sesionvisit);
-            CrystalReport4 report = new CrystalReport4();
-            report.SetDataSource(this.ds);
-            this.crystalReportViewer1.ReportSource = report;
-        }
-
-        private void InitializeComponent()
-        {
-            this.crystalReportViewer1 = new CrystalReportViewer();
-            base.SuspendLayout();
-            this.crystalReportViewer1.ActiveViewIndex = 0;
-            this.crystalReportViewer1.BorderStyle = BorderStyle.FixedSingle;
-            this.crystalReportViewer1.Dock = DockStyle.Fill;
-            this.crystalReportViewer1.Name = "crystalReportViewer1";
-            this.crystalReportViewer1.TabIndex = 0;
-            base.ClientSize = new System.Drawing.Size(600, 400);
-            base.Controls.Add(this.crystalReportViewer1);
-            base.Name = "Form8";
-            this.Text = "گزارش سکشن و وضعیت جلسات";
-            base.Load += new EventHandler(this.Form8_Load);
-            base.ResumeLayout(false);
+            this.ShowReport(new CrystalReport4());
         }
     }
 }

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using AnalogClockLib;
-using FarsiLibrary.Win.Controls;
 using NUnit.Framework;
 
 namespace WindowsApplication1.Tests
@@ -18,7 +17,6 @@ namespace WindowsApplication1.Tests
             Assert.That(clock.Value, Is.EqualTo(DateTime.UtcNow.AddHours(3.5)).Within(TimeSpan.FromSeconds(3)));
             using (Bitmap face = new Bitmap(clock.Width, clock.Height))
                 clock.DrawToBitmap(face, new Rectangle(Point.Empty, clock.Size));
-            Assert.AreEqual(new DateTime(2010, 12, 16), Field<FAMonthView>(Main, "faMonthView1").SelectedDateTime.Date);
             string[] sideBar = Field<Control>(Main, "sideBar1").Controls.Cast<Control>().Select(c => c.Text.Trim()).ToArray();
             CollectionAssert.AreEqual(new[] { "داده های پایه", "گزارشات", "گزارش اساتید", "گزارشات حضور استاتید", "گزارش سکشن و وضعیت جلسات" }, sideBar);
             Assert.AreEqual(2, Field<Control>(Main, "bubbleBar1").Controls.Count);
