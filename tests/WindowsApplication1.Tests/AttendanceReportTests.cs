@@ -38,12 +38,6 @@ namespace WindowsApplication1.Tests
                 Scalar("INSERT INTO Sesionvisit (ses_id, visit_type) VALUES (?, ?)", visit.Split(':')[0], visit.Split(':')[1]);
         }
 
-        private void ClickTitle(string panel)
-        {
-            Label title = Field<ExpandablePanel>(form, panel).Controls.OfType<Label>().First();
-            Raise(title, "OnClick", EventArgs.Empty);
-        }
-
         private long[] SessionsHeld(int atLeast, string type)
         {
             Field<IntegerInput>(form, "integerInput1").Value = atLeast;
@@ -58,7 +52,7 @@ namespace WindowsApplication1.Tests
         [Test]
         public void SessionsHeldShowsTheTeachersWithAtLeastNOfTheChosenType()
         {
-            ClickTitle("expandablePanel1");
+            ClickTitle(form, "expandablePanel1");
             Assert.AreEqual(Field<ExpandablePanel>(form, "expandablePanel1").ExpandedBounds.Size, Field<ExpandablePanel>(form, "expandablePanel1").Size);
             CollectionAssert.AreEqual(new[] { 1L }, SessionsHeld(2, "برگزارشد"));
         }
@@ -75,7 +69,7 @@ namespace WindowsApplication1.Tests
         [Test]
         public void OneTeachersStatusShowsThatTeacherWithSectionsAndVisits()
         {
-            ClickTitle("expandablePanel2");
+            ClickTitle(form, "expandablePanel2");
             ComboBoxEx teachers = Field<ComboBoxEx>(form, "comboBoxEx2");
             CollectionAssert.AreEqual(new[] { "رضایی", "احمدی" }, teachers.Items.Cast<object>().Select(teachers.GetItemText).ToArray());
             teachers.SelectedValue = 2L;
@@ -89,7 +83,7 @@ namespace WindowsApplication1.Tests
         [Test]
         public void HoveringThePickerPopsUpTheTeacherWithPhotoAndLeavingHidesIt()
         {
-            ClickTitle("expandablePanel2");
+            ClickTitle(form, "expandablePanel2");
             ComboBoxEx teachers = Field<ComboBoxEx>(form, "comboBoxEx2");
             teachers.SelectedValue = 1L;
             Raise(teachers, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 5, 5, 0));

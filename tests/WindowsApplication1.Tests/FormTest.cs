@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CrystalDecisions.Windows.Forms;
+using DevComponents.DotNetBar;
 using Mono.Data.Sqlite;
 using NUnit.Framework;
 
@@ -43,6 +44,16 @@ namespace WindowsApplication1.Tests
         protected static void Raise(Control control, string method, EventArgs e)
         {
             control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+        }
+
+        protected static void Press(Form form, Keys key)
+        {
+            Raise(form, "OnKeyDown", new KeyEventArgs(key));
+        }
+
+        protected static void ClickTitle(Form form, string panel)
+        {
+            Raise(Field<ExpandablePanel>(form, panel).Controls.OfType<Label>().First(), "OnClick", EventArgs.Empty);
         }
 
         protected static void Click(Control parent, string text)

@@ -20,11 +20,6 @@ namespace WindowsApplication1.Tests
             title = Field<TextBox>(form, "les_titleTextBox");
         }
 
-        private void Press(Keys key)
-        {
-            Raise(form, "OnKeyDown", new KeyEventArgs(key));
-        }
-
         private void LeaveCode(string text)
         {
             code.Text = text;
@@ -37,11 +32,11 @@ namespace WindowsApplication1.Tests
             LeaveCode("7");
             title.Text = "ریاضی";
             Field<NumericUpDown>(form, "les_totalunitnumericUpDown").Value = 3;
-            Press(Keys.Insert);
+            Press(form, Keys.Insert);
             Assert.AreEqual(1, Field<DataSet1>(form, "ds").Lesson.Rows.Count);
             Assert.IsFalse(Field<ButtonItem>(form, "buttonItem1").Visible);
             title.Text = "هندسه";
-            Press(Keys.F2);
+            Press(form, Keys.F2);
             Assert.AreEqual("هندسه", Scalar("SELECT les_title FROM Lesson WHERE les_id = 7"));
             LeaveCode("8");
             Assert.AreEqual("", title.Text);
@@ -53,7 +48,7 @@ namespace WindowsApplication1.Tests
             Assert.AreEqual(3, Field<NumericUpDown>(form, "les_totalunitnumericUpDown").Value);
             Assert.AreEqual("کامپیوتر", Field<ComboBox>(form, "les_fieldcomboBoxEx1").Text);
             DismissMessageBox();
-            Press(Keys.Delete);
+            Press(form, Keys.Delete);
             Assert.AreEqual(0L, Scalar("SELECT count(*) FROM Lesson"));
             Assert.AreEqual(0, Field<DataSet1>(form, "ds").Lesson.Rows.Count);
         }
@@ -62,10 +57,10 @@ namespace WindowsApplication1.Tests
         public void AnEmptyCodeOrTitleIsRefusedWithItsErrorBesideTheField()
         {
             ErrorProvider errors = Field<ErrorProvider>(form, "errorProvider1");
-            Press(Keys.Insert);
+            Press(form, Keys.Insert);
             Assert.AreEqual("کد درس خالی است", errors.GetError(code));
             code.Text = "7";
-            Press(Keys.Insert);
+            Press(form, Keys.Insert);
             Assert.AreEqual("", errors.GetError(code));
             Assert.AreEqual("عنوان درس خالی است", errors.GetError(title));
             Assert.AreEqual(0L, Scalar("SELECT count(*) FROM Lesson"));

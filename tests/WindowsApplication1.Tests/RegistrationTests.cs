@@ -11,11 +11,6 @@ namespace WindowsApplication1.Tests
     [TestFixture]
     public class RegistrationTests : FormTest
     {
-        private static void Press(Form form, Keys key)
-        {
-            Raise(form, "OnKeyDown", new KeyEventArgs(key));
-        }
-
         private static void Fill(Form form, params string[] fieldsAndValues)
         {
             for (int i = 0; i < fieldsAndValues.Length; i += 2)
@@ -35,7 +30,7 @@ namespace WindowsApplication1.Tests
             Assert.AreEqual(2, Field<DataSet1>(form, "ds").techer.Rows.Count);
 
             crystech reports = Open<crystech>("گزارشات", "گزارشات حضور استاتید");
-            Raise(Field<ExpandablePanel>(reports, "expandablePanel2").Controls.OfType<Label>().First(), "OnClick", EventArgs.Empty);
+            ClickTitle(reports, "expandablePanel2");
             ComboBoxEx teachers = Field<ComboBoxEx>(reports, "comboBoxEx2");
             CollectionAssert.AreEqual(new[] { "رضایی", "احمدی" }, teachers.Items.Cast<object>().Select(teachers.GetItemText).ToArray());
             teachers.SelectedValue = 1L;
