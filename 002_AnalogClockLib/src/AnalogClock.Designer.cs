@@ -1122,13 +1122,15 @@ namespace AnalogClockLib
 			d = d.AddHours(_utcOffset.Hours);
 			d = d.AddMinutes(_utcOffset.Minutes);
 			d = d.AddSeconds(_utcOffset.Seconds);
+			//a tick may miss second 0, so a new minute is told from the last tick's time.
+			bool newMinute = d.Minute != _dateTime.Minute;
 			_dateTime = d;
 			OnTimeChanged(new EventArgs());
 			_secondHandAngle = GetAngle(_dateTime.Second);
 			SetSecondHandPath(_secondHandPath, _secondHandupdateRegion);
-			if (_dateTime.Second == 0 | updatdAll)
+			if (newMinute | updatdAll)
 			{
-				//at the full minute or when we are to redraw the clock
+				//in a new minute or when we are to redraw the clock
 				//completely ( updatdAll = true ) update all the hands.
 				Region updateRegion = new Region(RectangleF.Empty);
 				_hourHandAngle = 360 * 0.017453292519943295 - 0.5235987901687622 * _dateTime.Hour - 0.10471975803375244 * (double)_dateTime.Minute / 12.0 + System.Math.PI / 2.0;

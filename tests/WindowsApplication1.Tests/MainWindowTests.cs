@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using AnalogClockLib;
 using NUnit.Framework;
@@ -66,6 +67,18 @@ namespace WindowsApplication1.Tests
             PointF tip = clock.HourHandPath.PathPoints[0];
             Assert.AreEqual(clock.ClockCenter.X + Math.Cos(hour) * 95 * 0.65, tip.X, 0.01);
             Assert.Throws<FormatException>(() => clock.UtcOffset = TimeSpan.FromHours(24));
+        }
+
+        [Test]
+        public void ATickInANewMinuteMovesTheMinuteHandThoughNoTickLandedOnSecondZero()
+        {
+            AnalogClock clock = new AnalogClock();
+            BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+            typeof(AnalogClock).GetField("_dateTime", own).SetValue(clock, clock.Value.AddMinutes(-1));
+            typeof(AnalogClock).GetField("_minuteHandAngle", own).SetValue(clock, double.NaN);
+            typeof(AnalogClock).GetMethod("ClockTimer_Tick", own).Invoke(clock, new object[] { null, EventArgs.Empty });
+            double minute = Math.PI / 2 - clock.Value.Minute * Math.PI / 30;
+            Assert.AreEqual(Math.Cos(minute), Math.Cos(clock.MinuteHandAngle), 1e-6);
         }
 
         [Test]
