@@ -46,6 +46,11 @@ namespace System.Data.OleDb
         {
             Inner.Open();
         }
+
+        public void Close()
+        {
+            Inner.Close();
+        }
     }
 
     public class OleDbCommand
@@ -85,7 +90,7 @@ namespace System.Data.OleDb
         }
     }
 
-    public class OleDbDataReader
+    public class OleDbDataReader : IDisposable
     {
         private readonly DataTable table;
         private int row = -1;
@@ -103,6 +108,16 @@ namespace System.Data.OleDb
         public object this[string name]
         {
             get { return table.Rows[row][name]; }
+        }
+
+        public void Close()
+        {
+            table.Clear();
+        }
+
+        public void Dispose()
+        {
+            Close();
         }
     }
 

@@ -111,6 +111,8 @@ namespace WindowsApplication1
             {
                 components.Dispose();
             }
+            if (disposing)
+                con.Close();
             base.Dispose(disposing);
         }
 

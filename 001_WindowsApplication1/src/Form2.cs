@@ -154,8 +154,8 @@ namespace WindowsApplication1
                     {
                         con.Open();
                     }
-                    // The reader is left open on the shared connection; any later command on it
-                    // runs while this reader has not been closed.
+                    // The reader is closed once the fields are filled, so the shared connection
+                    // holds no open reader for later commands.
                     var dr = cmd2.ExecuteReader();
                     dr.Read();
                     les_idTextBox.Text = dr["les_id"].ToString();
@@ -167,6 +167,7 @@ namespace WindowsApplication1
                     les_totaltimenumericUpDown.Value = Convert.ToInt16(dr["les_totaltime"]);
                     les_totalunitnumericUpDown.Value = Convert.ToInt16(dr["les_totalunit"]);
                     les_fieldcomboBoxEx1.Text = Convert.ToString(dr["les_field"]);
+                    dr.Close();
                 }
                 else
                 {
@@ -249,6 +250,8 @@ namespace WindowsApplication1
             {
                 components.Dispose();
             }
+            if (disposing)
+                con.Close();
             base.Dispose(disposing);
         }
 

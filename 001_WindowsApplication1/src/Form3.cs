@@ -103,6 +103,8 @@ namespace WindowsApplication1
             {
                 components.Dispose();
             }
+            if (disposing)
+                con.Close();
             base.Dispose(disposing);
         }
 

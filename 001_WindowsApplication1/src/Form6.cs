@@ -62,12 +62,14 @@ namespace WindowsApplication1
 
         private void analogClock1_BackgroundPaint(object sender, System.Windows.Forms.PaintEventArgs e)
         {
-            SizeF ef = e.Graphics.MeasureString("مؤسسه نمونه", new Font("B Nazanin", 12f, FontStyle.Bold), new PointF(0f, 0f), StringFormat.GenericDefault);
+            Font font = new Font("B Nazanin", 12f, FontStyle.Bold);
+            SizeF ef = e.Graphics.MeasureString("مؤسسه نمونه", font, new PointF(0f, 0f), StringFormat.GenericDefault);
             // Centres the caption on the clock centre and puts its top 50 px above it. For
             // example, a measured width of 80 and a centre of (95,100) give (55,50).
             double x = this.analogClock1.ClockCenter.X - (((float) ef.Width) / 2f);
             double y = this.analogClock1.ClockCenter.Y - 50f;
-            e.Graphics.DrawString("مؤسسه نمونه", new Font("B Nazanin", 12f, FontStyle.Bold), Brushes.Black, (float) x, (float) y);
+            e.Graphics.DrawString("مؤسسه نمونه", font, Brushes.Black, (float) x, (float) y);
+            font.Dispose();
         }
 
         private void analogClock1_CenterPointPaint(object sender, AnalogClockLib.PaintEventArgs e)

@@ -57,8 +57,8 @@ namespace WindowsApplication1
             // Only rows whose SumOfexpr1 is at least the chosen number are kept; for example, 3
             // keeps totals of 3, 4 and so on.
             OleDbDataAdapter adapter = new OleDbDataAdapter("select * from tost where SumOfexpr1>=" + this.integerInput1.Value.ToString(), this.con);
-            // With no type chosen, SelectedIndex is -1 and this indexer throws before any query
-            // runs.
+            // The first type is chosen on load, and the list takes no other text, so SelectedIndex
+            // always names one of the five types.
             adapter.SelectCommand.Parameters.AddWithValue("param1", this.comboBoxEx1.Items[this.comboBoxEx1.SelectedIndex].ToString());
             set.Clear();
             adapter.Fill(set.tost);
@@ -115,20 +115,29 @@ namespace WindowsApplication1
                 {
                     this.con.Open();
                 }
-                OleDbDataReader reader = command.ExecuteReader();
-                if (reader.Read())
+                // The reader is closed on leaving this block, the thrown cast below included.
+                using (OleDbDataReader reader = command.ExecuteReader())
                 {
-                    this.bol.Tech_name.Text = reader["tech_name"].ToString();
-                    this.bol.tech_family.Text = reader["tech_family"].ToString();
-                    this.bol.tech_tel.Text = reader["tech_tel"].ToString();
-                    this.bol.tech_madrak.Text = reader["tech_madrak"].ToString();
-                    this.bol.tech_degree.Text = reader["tech_degree"].ToString();
-                    // A teacher with no photo stored has DBNull here. The cast then throws, so no
-                    // popup appears for that teacher.
-                    byte[] buffer = (byte[]) reader["tech_img"];
-                    MemoryStream stream = new MemoryStream(buffer);
-                    this.bol.picmember.Image = Image.FromStream(stream);
-                    this.bol.Show(this.comboBoxEx2, true);
+                    if (reader.Read())
+                    {
+                        this.bol.Tech_name.Text = reader["tech_name"].ToString();
+                        this.bol.tech_family.Text = reader["tech_family"].ToString();
+                        this.bol.tech_tel.Text = reader["tech_tel"].ToString();
+                        this.bol.tech_madrak.Text = reader["tech_madrak"].ToString();
+                        this.bol.tech_degree.Text = reader["tech_degree"].ToString();
+                        // A teacher with no photo stored has DBNull here. The cast then throws, so no
+                        // popup appears for that teacher.
+                        byte[] buffer = (byte[]) reader["tech_img"];
+                        MemoryStream stream = new MemoryStream(buffer);
+                        // The photo shown before is released once the new one replaces it.
+                        Image image = this.bol.picmember.Image;
+                        this.bol.picmember.Image = Image.FromStream(stream);
+                        if (image != null)
+                        {
+                            image.Dispose();
+                        }
+                        this.bol.Show(this.comboBoxEx2, true);
+                    }
                 }
             }
             catch (Exception)
@@ -141,6 +150,10 @@ namespace WindowsApplication1
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
+            }
+            if (disposing)
+            {
+                this.con.Close();
             }
             base.Dispose(disposing);
         }
@@ -163,6 +176,8 @@ namespace WindowsApplication1
 
         private void crystech_Load(object sender, EventArgs e)
         {
+            // Selects the first type so that the sessions-held report never runs with none chosen.
+            this.comboBoxEx1.SelectedIndex = 0;
         }
 
         private void InitializeComponent()

@@ -54,6 +54,10 @@ namespace WindowsApplication1.Tests
         {
             ClickTitle(form, "expandablePanel1");
             Assert.AreEqual(Field<ExpandablePanel>(form, "expandablePanel1").ExpandedBounds.Size, Field<ExpandablePanel>(form, "expandablePanel1").Size);
+            Field<IntegerInput>(form, "integerInput1").Value = 1;
+            Field<ButtonX>(form, "buttonX1").PerformClick();
+            Assert.AreEqual("تاخیراستاد", Field<ComboBoxEx>(form, "comboBoxEx1").Text);
+            Assert.AreEqual(0, Shown(form, "tost").Rows.Count);
             CollectionAssert.AreEqual(new[] { 1L }, SessionsHeld(2, "برگزارشد"));
         }
 
