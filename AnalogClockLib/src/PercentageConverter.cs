@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.ComponentModel;
 using System.Globalization;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace AnalogClockLib
@@ -43,7 +42,7 @@ namespace AnalogClockLib
 					throw new FormatException("The value should be in the range 0% to 100%");
 			}
 			else
-				return base.ConvertFrom(context, culture, RuntimeHelpers.GetObjectValue(value));
+				return base.ConvertFrom(context, culture, value);
 			return result;
 		}
 		[DebuggerHidden]
@@ -54,9 +53,9 @@ namespace AnalogClockLib
 			if (destinationType == typeof(string))
 			{
 				float val = Conversions.ToSingle(value);
-				return checked((int)Math.Round((double)(val * 100.0f))).ToString(CultureInfo.CurrentCulture) + "%";
+				return checked((int)Math.Round(val * 100.0f)).ToString(CultureInfo.CurrentCulture) + "%";
 			}
-			return base.ConvertTo(context, culture, RuntimeHelpers.GetObjectValue(value), destinationType);
+			return base.ConvertTo(context, culture, value, destinationType);
 		}
 	}
 }
