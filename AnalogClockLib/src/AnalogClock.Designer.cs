@@ -168,16 +168,16 @@ namespace AnalogClockLib
 		}
 
 		[Category("Appearance")]
-		public event PaintEventHandler NambersPaint {
+		public event PaintEventHandler NumbersPaint {
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[DebuggerNonUserCode()]
 			add {
-				this.NambersPaintEvent = (PaintEventHandler)System.Delegate.Combine(this.NambersPaintEvent, value);
+				this.NumbersPaintEvent = (PaintEventHandler)System.Delegate.Combine(this.NumbersPaintEvent, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[DebuggerNonUserCode()]
 			remove {
-				this.NambersPaintEvent = (PaintEventHandler)System.Delegate.Remove(this.NambersPaintEvent, value);
+				this.NumbersPaintEvent = (PaintEventHandler)System.Delegate.Remove(this.NumbersPaintEvent, value);
 			}
 		}
 
@@ -243,7 +243,7 @@ namespace AnalogClockLib
 		private System.Windows.Forms.PaintEventHandler MinuteMarkerPaintEvent;
 		private System.Windows.Forms.PaintEventHandler HourMarkerPaintEvent;
 		private System.Windows.Forms.PaintEventHandler FramePaintEvent;
-		private PaintEventHandler NambersPaintEvent;
+		private PaintEventHandler NumbersPaintEvent;
 		private PaintEventHandler HourHandPaintEvent;
 		private PaintEventHandler MinuteHandPaintEvent;
 		private PaintEventHandler SecondHandPaintEvent;
@@ -267,7 +267,7 @@ namespace AnalogClockLib
 		private float _secondHandTailRatio;
 		private System.Drawing.Drawing2D.GraphicsPath _secondHandPath;
 		private bool _secondHandVisible;
-		private Region _secondHandupdateRegion;
+		private Region _secondHandUpdateRegion;
 		private System.Drawing.Drawing2D.GraphicsPath _secondHandUpdateRegionPath;
 		private Color _minuteHandColor;
 		private float _minuteHandWidth;
@@ -276,7 +276,7 @@ namespace AnalogClockLib
 		private float _minuteHandTailRatio;
 		private bool _minuteHandVisible;
 		private double _minuteHandAngle;
-		private Region _minuteHandupdateRegion;
+		private Region _minuteHandUpdateRegion;
 		private System.Drawing.Drawing2D.GraphicsPath _minuteHandUpdateRegionPath;
 		private bool _minuteMarkerVisible;
 		private float _minuteMarkerRatio;
@@ -291,7 +291,7 @@ namespace AnalogClockLib
 		private float _hourHandRatio;
 		private float _hourHandTailRatio;
 		private double _hourHandAngle;
-		private Region _hourHandupdateRegion;
+		private Region _hourHandUpdateRegion;
 		private System.Drawing.Drawing2D.GraphicsPath _hourHandUpdateRegionPath;
 		private Color _hourMarkerColor;
 		private MarkerStyle _hourMarkerStyle;
@@ -414,8 +414,8 @@ namespace AnalogClockLib
 			set {
 				if (_handStyle != value) {
 					_handStyle = value;
-					SetHourHandPath(_hourHandPath, _hourHandupdateRegion);
-					SetMinuteHandPath(_minuteHandPath, _minuteHandupdateRegion);
+					SetHourHandPath(_hourHandPath, _hourHandUpdateRegion);
+					SetMinuteHandPath(_minuteHandPath, _minuteHandUpdateRegion);
 					Refresh();
 				}
 			}
@@ -677,7 +677,7 @@ namespace AnalogClockLib
 						throw new System.Exception("The value should be in the range 1 to " + Conversions.ToString(float.MaxValue) + ".");
 					}
 					_hourHandWidth = value;
-					SetHourHandPath(_hourHandPath, _hourHandupdateRegion);
+					SetHourHandPath(_hourHandPath, _hourHandUpdateRegion);
 					Refresh();
 				}
 			}
@@ -697,7 +697,7 @@ namespace AnalogClockLib
 						throw new System.Exception("The value should be in the range 0 to 1.");
 					}
 					_hourHandRatio = value;
-					SetHourHandPath(_hourHandPath, _hourHandupdateRegion);
+					SetHourHandPath(_hourHandPath, _hourHandUpdateRegion);
 					Refresh();
 				}
 			}
@@ -717,7 +717,7 @@ namespace AnalogClockLib
 						throw new System.Exception("The value should be in the range 0 to 1.");
 					}
 					_hourHandTailRatio = value;
-					SetHourHandPath(_hourHandPath, _hourHandupdateRegion);
+					SetHourHandPath(_hourHandPath, _hourHandUpdateRegion);
 					Refresh();
 				}
 			}
@@ -785,7 +785,7 @@ namespace AnalogClockLib
 						throw new System.Exception("The value should be in the range 1 to " + Conversions.ToString(float.MaxValue) + ".");
 					}
 					_minuteHandWidth = value;
-					SetMinuteHandPath(_minuteHandPath, _minuteHandupdateRegion);
+					SetMinuteHandPath(_minuteHandPath, _minuteHandUpdateRegion);
 					Refresh();
 				}
 			}
@@ -805,7 +805,7 @@ namespace AnalogClockLib
 						throw new System.Exception("The value should be in the range 0 to 1.");
 					}
 					_minuteHandRatio = value;
-					SetMinuteHandPath(_minuteHandPath, _minuteHandupdateRegion);
+					SetMinuteHandPath(_minuteHandPath, _minuteHandUpdateRegion);
 					Refresh();
 				}
 			}
@@ -825,7 +825,7 @@ namespace AnalogClockLib
 						throw new System.Exception("The value should be in the range 0 to 1.");
 					}
 					_minuteHandTailRatio = value;
-					SetMinuteHandPath(_minuteHandPath, _minuteHandupdateRegion);
+					SetMinuteHandPath(_minuteHandPath, _minuteHandUpdateRegion);
 					Refresh();
 				}
 			}
@@ -893,7 +893,7 @@ namespace AnalogClockLib
 						throw new System.Exception("The value should be in the range 1 to " + Conversions.ToString(float.MaxValue) + ".");
 					}
 					_secondHandWidth = value;
-					SetSecondHandPath(_secondHandPath, _secondHandupdateRegion);
+					SetSecondHandPath(_secondHandPath, _secondHandUpdateRegion);
 					Refresh();
 				}
 			}
@@ -913,7 +913,7 @@ namespace AnalogClockLib
 						throw new System.Exception("The value should be in the range 0 to 1.");
 					}
 					_secondHandRatio = value;
-					SetSecondHandPath(_secondHandPath, _secondHandupdateRegion);
+					SetSecondHandPath(_secondHandPath, _secondHandUpdateRegion);
 					Refresh();
 				}
 			}
@@ -933,7 +933,7 @@ namespace AnalogClockLib
 						throw new System.Exception("The value should be in the range 0 to 1.");
 					}
 					_secondHandTailRatio = value;
-					SetSecondHandPath(_secondHandPath, _secondHandupdateRegion);
+					SetSecondHandPath(_secondHandPath, _secondHandUpdateRegion);
 					Refresh();
 				}
 			}
@@ -1070,13 +1070,13 @@ namespace AnalogClockLib
 		private void AnalogClock_Disposed(object sender, EventArgs e)
 		{
 			_hourHandPath.Dispose();
-			_hourHandupdateRegion.Dispose();
+			_hourHandUpdateRegion.Dispose();
 			_hourHandUpdateRegionPath.Dispose();
 			_centerPointPath.Dispose();
 			_minuteHandPath.Dispose();
-			_minuteHandupdateRegion.Dispose();
+			_minuteHandUpdateRegion.Dispose();
 			_minuteHandUpdateRegionPath.Dispose();
-			_secondHandupdateRegion.Dispose();
+			_secondHandUpdateRegion.Dispose();
 			_secondHandUpdateRegionPath.Dispose();
 			_secondHandPath.Dispose();
 		}
@@ -1099,8 +1099,7 @@ namespace AnalogClockLib
 
 			float Y = (float)(startPoint.Y - System.Math.Sin(angle) * radius);
 			float X = (float)(startPoint.X + System.Math.Cos(angle) * radius);
-			PointF p = new PointF(X, Y);
-			return p;
+			return new PointF(X, Y);
 		}
 
 		private double GetAngle(double sec)
@@ -1112,11 +1111,11 @@ namespace AnalogClockLib
 			//clockwise as In a clock and The new value can't be negative, so we subtract the angle
 			//from 360° which Is 2 * Pi Radian.
 
-			return 360 * 0.017453292519943295 - 0.10471975803375244 * sec + System.Math.PI / 2.0;
+			return 360 * 0.017453292519943295 - UNIT * sec + System.Math.PI / 2.0;
 		}
 
 		[DebuggerHidden()]
-		private void SetTime(bool updatdAll = false)
+		private void SetTime(bool updateAll = false)
 		{
 			DateTime d = DateTime.UtcNow;
 			d = d.AddHours(_utcOffset.Hours);
@@ -1127,27 +1126,27 @@ namespace AnalogClockLib
 			_dateTime = d;
 			OnTimeChanged(new EventArgs());
 			_secondHandAngle = GetAngle(_dateTime.Second);
-			SetSecondHandPath(_secondHandPath, _secondHandupdateRegion);
-			if (newMinute | updatdAll)
+			SetSecondHandPath(_secondHandPath, _secondHandUpdateRegion);
+			if (newMinute | updateAll)
 			{
 				//in a new minute or when we are to redraw the clock
-				//completely ( updatdAll = true ) update all the hands.
+				//completely ( updateAll = true ) update all the hands.
 				Region updateRegion = new Region(RectangleF.Empty);
-				_hourHandAngle = 360 * 0.017453292519943295 - 0.5235987901687622 * _dateTime.Hour - 0.10471975803375244 * (double)_dateTime.Minute / 12.0 + System.Math.PI / 2.0;
-				SetHourHandPath(_hourHandPath, _hourHandupdateRegion);
-				_minuteHandAngle = 360 * 0.017453292519943295 - 0.10471975803375244 * _dateTime.Minute + System.Math.PI / 2.0;
-				SetMinuteHandPath(_minuteHandPath, _minuteHandupdateRegion);
+				_hourHandAngle = 360 * 0.017453292519943295 - 0.5235987901687622 * _dateTime.Hour - UNIT * _dateTime.Minute / 12.0 + System.Math.PI / 2.0;
+				SetHourHandPath(_hourHandPath, _hourHandUpdateRegion);
+				_minuteHandAngle = 360 * 0.017453292519943295 - UNIT * _dateTime.Minute + System.Math.PI / 2.0;
+				SetMinuteHandPath(_minuteHandPath, _minuteHandUpdateRegion);
 				if (_secondHandVisible)
 				{
-					updateRegion.Union(_secondHandupdateRegion);
+					updateRegion.Union(_secondHandUpdateRegion);
 				}
 				if (_minuteHandVisible)
 				{
-					updateRegion.Union(_minuteHandupdateRegion);
+					updateRegion.Union(_minuteHandUpdateRegion);
 				}
 				if (_hourHandVisible)
 				{
-					updateRegion.Union(_hourHandupdateRegion);
+					updateRegion.Union(_hourHandUpdateRegion);
 				}
 				if (_centerPointVisible)
 				{
@@ -1163,9 +1162,9 @@ namespace AnalogClockLib
 				//and if the center-point is visible exclude it from the second-hand update-region.
 				if (_centerPointVisible)
 				{
-					_secondHandupdateRegion.Exclude(_centerPointPath);
+					_secondHandUpdateRegion.Exclude(_centerPointPath);
 				}
-				Invalidate(_secondHandupdateRegion);
+				Invalidate(_secondHandUpdateRegion);
 				Update();
 			}
 		}
@@ -1331,7 +1330,7 @@ namespace AnalogClockLib
 			OnBackgroundPaint(e);
 			OnMinuteMarkerPaint(e);
 			OnHourMarkerPaint(e);
-			OnNambersPaint(e);
+			OnNumbersPaint(e);
 			OnHourHandPaint(e);
 			OnMinuteHandPaint(e);
 			OnSecondHandPaint(e);
@@ -1342,11 +1341,7 @@ namespace AnalogClockLib
 		[DebuggerHidden()]
 		protected virtual void OnBackgroundPaint(System.Windows.Forms.PaintEventArgs e)
 		{
-			System.Windows.Forms.PaintEventHandler backgroundPaintEvent = BackgroundPaintEvent;
-			if (backgroundPaintEvent != null)
-			{
-				backgroundPaintEvent(this, e);
-			}
+			BackgroundPaintEvent?.Invoke(this, e);
 		}
 
 		[DebuggerHidden()]
@@ -1375,7 +1370,7 @@ namespace AnalogClockLib
 							//will not be drawn OR in the place of a number.
 							if (i % NumberStep == 0 | i % 5 != 0)
 							{
-								angle = 360 * 0.017453292519943295 - (double)(UNIT * i) + System.Math.PI / 2.0;
+								angle = 360 * 0.017453292519943295 - UNIT * i + System.Math.PI / 2.0;
 								endPoint = GetPoint(_center, angle, _radius * _markerRadiusRatio);
 								startPoint = GetPoint(_center, angle, _radius * _markerRadiusRatio - _radius * _minuteMarkerRatio);
 								e.Graphics.DrawLine(pen, endPoint, startPoint);
@@ -1383,7 +1378,7 @@ namespace AnalogClockLib
 						}
 						else if (i % (int)_hourMarkerStyle != 0)
 						{
-							angle = 360 * 0.017453292519943295 - (double)(UNIT * i) + System.Math.PI / 2.0;
+							angle = 360 * 0.017453292519943295 - UNIT * i + System.Math.PI / 2.0;
 							endPoint = GetPoint(_center, angle, _radius * _markerRadiusRatio);
 							startPoint = GetPoint(_center, angle, _radius * _markerRadiusRatio - _radius * _minuteMarkerRatio);
 							e.Graphics.DrawLine(pen, endPoint, startPoint);
@@ -1395,7 +1390,7 @@ namespace AnalogClockLib
 					//If 'HourMarkerVisible' = false; draw all minute-markers.
 					for (int i = 1; i <= 60; i++)
 					{
-						angle = 360 * 0.017453292519943295 - (double)(UNIT * i) + System.Math.PI / 2.0;
+						angle = 360 * 0.017453292519943295 - UNIT * i + System.Math.PI / 2.0;
 						endPoint = GetPoint(_center, angle, _radius * _markerRadiusRatio);
 						startPoint = GetPoint(_center, angle, _radius * _markerRadiusRatio - _radius * _minuteMarkerRatio);
 						e.Graphics.DrawLine(pen, endPoint, startPoint);
@@ -1412,13 +1407,13 @@ namespace AnalogClockLib
 			double angle;
 			PointF startPoint;
 			PointF endPoint;
-			Pen pen2;
+			Pen pen;
 			//If there is a paint event then invoke it.
 			HourMarkerPaintEvent?.Invoke(this, e);
 			angle = 0.0;
 			if (_hourMarkerVisible)
 			{
-				pen2 = new Pen(_hourMarkerColor, _hourMarkerWidth);
+				pen = new Pen(_hourMarkerColor, _hourMarkerWidth);
 				if (_hourMarkerStyle == MarkerStyle.Mix)
 				{
 					for (int i = 5; i <= 60; i += 5)
@@ -1426,29 +1421,29 @@ namespace AnalogClockLib
 						//To avoid clashing with the numbers.
 						if (i % NumberStep != 0)
 						{
-							angle = 360 * 0.017453292519943295 - (double)(UNIT * i) + System.Math.PI / 2.0;
+							angle = 360 * 0.017453292519943295 - UNIT * i + System.Math.PI / 2.0;
 							endPoint = GetPoint(_center, angle, _radius * _markerRadiusRatio);
 							startPoint = GetPoint(_center, angle, _radius * _markerRadiusRatio - _radius * _hourMarkerRatio);
-							e.Graphics.DrawLine(pen2, endPoint, startPoint);
+							e.Graphics.DrawLine(pen, endPoint, startPoint);
 						}
 					}
 				}
 				else
 				{
-					for (int i = (int)_hourMarkerStyle, loopTo1 = 60; i <= loopTo1; i += (int)_hourMarkerStyle)
+					for (int i = (int)_hourMarkerStyle; i <= 60; i += (int)_hourMarkerStyle)
 					{
-						angle = 360 * 0.017453292519943295 - (double)(UNIT * i) + System.Math.PI / 2.0;
+						angle = 360 * 0.017453292519943295 - UNIT * i + System.Math.PI / 2.0;
 						endPoint = GetPoint(_center, angle, _radius * _markerRadiusRatio);
 						startPoint = GetPoint(_center, angle, _radius * _markerRadiusRatio - _radius * _hourMarkerRatio);
-						e.Graphics.DrawLine(pen2, endPoint, startPoint);
+						e.Graphics.DrawLine(pen, endPoint, startPoint);
 					}
 				}
-				pen2.Dispose();
+				pen.Dispose();
 			}
 		}
 
 		[DebuggerHidden()]
-		protected virtual void OnNambersPaint(System.Windows.Forms.PaintEventArgs e)
+		protected virtual void OnNumbersPaint(System.Windows.Forms.PaintEventArgs e)
 		{
 			double angle = 0.0;
 			PaintEventArgs ePaintEvent = new PaintEventArgs(ForeColor, e);
@@ -1456,15 +1451,15 @@ namespace AnalogClockLib
 			SizeF numberPaintRegion;
 			int number;
 			string text;
-			NambersPaintEvent?.Invoke(this, ePaintEvent);
+			NumbersPaintEvent?.Invoke(this, ePaintEvent);
 			if (_numberVisible)
 			{
-				for (int i1 = NumberStep, loopTo1 = 60; i1 <= loopTo1; i1 += NumberStep)
+				for (int i = NumberStep; i <= 60; i += NumberStep)
 				{
-					number = (int)System.Math.Round(i1 / 5.0);
+					number = (int)System.Math.Round(i / 5.0);
 					text = _numberStyle == NumberStyle.RomanNumerals ? RomanNumerals[number - 1] : number.ToString();
 					numberPaintRegion = e.Graphics.MeasureString(text, Font, new PointF(0f, 0f), StringFormat.GenericDefault);
-					angle = 360 * 0.017453292519943295 - UNIT * i1 + System.Math.PI / 2.0;
+					angle = 360 * 0.017453292519943295 - UNIT * i + System.Math.PI / 2.0;
 					point = GetPoint(new PointF(_center.X + _numberOffset.X, _center.Y + _numberOffset.Y), angle, _radius * _numberRadiusRatio);
 					e.Graphics.DrawString(text, Font, ePaintEvent.Brush, point.X - numberPaintRegion.Width / 2f, point.Y - numberPaintRegion.Height / 2f);
 				}
@@ -1574,9 +1569,9 @@ namespace AnalogClockLib
 			//This will set the calculated clock-radius, updates region, clock-region, hand-paths and center-point-path.
 			SetClockData();
 			SetClockRegion();
-			SetHourHandPath(_hourHandPath, _hourHandupdateRegion);
-			SetMinuteHandPath(_minuteHandPath, _minuteHandupdateRegion);
-			SetSecondHandPath(_secondHandPath, _secondHandupdateRegion);
+			SetHourHandPath(_hourHandPath, _hourHandUpdateRegion);
+			SetMinuteHandPath(_minuteHandPath, _minuteHandUpdateRegion);
+			SetSecondHandPath(_secondHandPath, _secondHandUpdateRegion);
 			SetCenterPointPath(_centerPointPath);
 			Refresh();
 		}
@@ -1584,21 +1579,13 @@ namespace AnalogClockLib
 		[DebuggerHidden()]
 		private void OnTimeChanged(EventArgs e)
 		{
-			EventHandler TimeChangedEvent = this.TimeChangedEvent;
-			if (TimeChangedEvent != null)
-			{
-				TimeChangedEvent(this, e);
-			}
+			TimeChangedEvent?.Invoke(this, e);
 		}
 
 		[DebuggerHidden()]
 		private void OnUtcChanged(EventArgs e)
 		{
-			EventHandler UtcChangedEvent = this.UtcChangedEvent;
-			if (UtcChangedEvent != null)
-			{
-				UtcChangedEvent(this, e);
-			}
+			UtcChangedEvent?.Invoke(this, e);
 		}
 	}
 }

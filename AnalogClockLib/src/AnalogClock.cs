@@ -49,13 +49,13 @@ namespace AnalogClockLib
 			_centerPointVisible = true;
 			_hourHandPath = new System.Drawing.Drawing2D.GraphicsPath();
 			_hourHandUpdateRegionPath = new System.Drawing.Drawing2D.GraphicsPath();
-			_hourHandupdateRegion = new Region();
+			_hourHandUpdateRegion = new Region();
 			_minuteHandPath = new System.Drawing.Drawing2D.GraphicsPath();
 			_minuteHandUpdateRegionPath = new System.Drawing.Drawing2D.GraphicsPath();
-			_minuteHandupdateRegion = new Region();
+			_minuteHandUpdateRegion = new Region();
 			_secondHandPath = new System.Drawing.Drawing2D.GraphicsPath();
 			_secondHandUpdateRegionPath = new System.Drawing.Drawing2D.GraphicsPath();
-			_secondHandupdateRegion = new Region();
+			_secondHandUpdateRegion = new Region();
 			_centerPointPath = new System.Drawing.Drawing2D.GraphicsPath();
 			Disposed += AnalogClock_Disposed;
 			SetClockData();
