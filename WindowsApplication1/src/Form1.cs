@@ -1,5 +1,3 @@
-#region
-
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -10,8 +8,6 @@ using System.IO;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Microsoft.VisualBasic;
-
-#endregion
 
 namespace WindowsApplication1
 {

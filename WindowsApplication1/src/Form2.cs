@@ -1,5 +1,3 @@
-#region
-
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -8,8 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Microsoft.VisualBasic;
-
-#endregion
 
 namespace WindowsApplication1
 {

@@ -1,5 +1,3 @@
-#region
-
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -10,8 +8,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using Microsoft.VisualBasic;
-
-#endregion
 
 namespace WindowsApplication1
 {

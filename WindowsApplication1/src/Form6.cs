@@ -63,12 +63,12 @@ namespace WindowsApplication1
         private void analogClock1_BackgroundPaint(object sender, System.Windows.Forms.PaintEventArgs e)
         {
             Font font = new Font("B Nazanin", 12f, FontStyle.Bold);
-            SizeF ef = e.Graphics.MeasureString("مؤسسه نمونه", font, new PointF(0f, 0f), StringFormat.GenericDefault);
+            SizeF size = e.Graphics.MeasureString("مؤسسه نمونه", font, new PointF(0f, 0f), StringFormat.GenericDefault);
             // Centres the caption on the clock centre and puts its top 50 px above it. For
             // example, a measured width of 80 and a centre of (95,100) give (55,50).
-            double x = this.analogClock1.ClockCenter.X - (((float) ef.Width) / 2f);
-            double y = this.analogClock1.ClockCenter.Y - 50f;
-            e.Graphics.DrawString("مؤسسه نمونه", font, Brushes.Black, (float) x, (float) y);
+            float x = this.analogClock1.ClockCenter.X - (size.Width / 2f);
+            float y = this.analogClock1.ClockCenter.Y - 50f;
+            e.Graphics.DrawString("مؤسسه نمونه", font, Brushes.Black, x, y);
             font.Dispose();
         }
 
@@ -222,7 +222,7 @@ namespace WindowsApplication1
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager manager = new System.ComponentModel.ComponentResourceManager(typeof(Form6));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form6));
             this.bubbleBar1 = new DevComponents.DotNetBar.BubbleBar();
             this.bubbleBarTab1 = new DevComponents.DotNetBar.BubbleBarTab(this.components);
             this.bubbleButton2 = new DevComponents.DotNetBar.BubbleButton();
@@ -289,11 +289,11 @@ namespace WindowsApplication1
             this.bubbleBarTab1.PredefinedColor = DevComponents.DotNetBar.eTabItemColor.Blue;
             this.bubbleBarTab1.Text = "bubbleBarTab1";
             this.bubbleBarTab1.TextColor = Color.Black;
-            this.bubbleButton2.Image = (Image) manager.GetObject("bubbleButton2.Image");
-            this.bubbleButton2.ImageLarge = (Image) manager.GetObject("bubbleButton2.ImageLarge");
+            this.bubbleButton2.Image = (Image) resources.GetObject("bubbleButton2.Image");
+            this.bubbleButton2.ImageLarge = (Image) resources.GetObject("bubbleButton2.ImageLarge");
             this.bubbleButton2.Name = "bubbleButton2";
-            this.bubbleButton3.Image = (Image) manager.GetObject("bubbleButton3.Image");
-            this.bubbleButton3.ImageLarge = (Image) manager.GetObject("bubbleButton3.ImageLarge");
+            this.bubbleButton3.Image = (Image) resources.GetObject("bubbleButton3.Image");
+            this.bubbleButton3.ImageLarge = (Image) resources.GetObject("bubbleButton3.ImageLarge");
             this.bubbleButton3.Name = "bubbleButton3";
             this.bubbleButton3.Click += new ClickEventHandler(this.bubbleButton3_Click);
             this.bubbleBarTab2.BackColor = Color.FromArgb(0xff, 0xf4, 0xd5);
